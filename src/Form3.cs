@@ -72,7 +72,15 @@ namespace Joist
         [global::System.Diagnostics.DebuggerStepThrough()]
         private void InitializeComponent()
         {
+            Button1 = new global::System.Windows.Forms.Button();
+            PictureBox1 = new global::System.Windows.Forms.PictureBox();
             SuspendLayout();
+            Button1.Dock = global::System.Windows.Forms.DockStyle.Bottom;
+            Button1.Text = "بستن";
+            Button1.Click += new global::System.EventHandler(Button1_Click);
+            PictureBox1.Dock = global::System.Windows.Forms.DockStyle.Fill;
+            PictureBox1.Image = global::Joist.My.Resources.Resources.LOGO41;
+            PictureBox1.Click += new global::System.EventHandler(PictureBox1_Click);
             AutoScaleDimensions = new global::System.Drawing.SizeF(6f, 13f);
             AutoScaleMode = global::System.Windows.Forms.AutoScaleMode.Font;
             ClientSize = new global::System.Drawing.Size(462, 528);
@@ -83,8 +91,13 @@ namespace Joist
             ShowInTaskbar = false;
             StartPosition = global::System.Windows.Forms.FormStartPosition.CenterScreen;
             Text = "درباره ما";
+            Controls.Add(PictureBox1);
+            Controls.Add(Button1);
             ResumeLayout(false);
         }
+
+        internal global::System.Windows.Forms.Button Button1;
+        internal global::System.Windows.Forms.PictureBox PictureBox1;
 
         private void Button1_Click(object sender, global::System.EventArgs e)
         {
