@@ -35,7 +35,7 @@ namespace Joist
                         {
                             // Live entries are shifted down in place, keeping their order, so
                             // index always marks the end of the surviving run.
-                            if (!(i == index))
+                            if (i != index)
                             {
                                 __ENCList[index] = item;
                             }
@@ -56,7 +56,7 @@ namespace Joist
         {
             try
             {
-                if (disposing && !(components == null))
+                if (disposing && components != null)
                 {
                     components.Dispose();
                 }
