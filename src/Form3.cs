@@ -47,7 +47,7 @@ namespace Joist
                     // the next compaction waits until it fills again.
                     __ENCList.Capacity = __ENCList.Count;
                 }
-                __ENCList.Add(new global::System.WeakReference(global::System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(value)));
+                __ENCList.Add(new global::System.WeakReference(value));
             }
         }
 
